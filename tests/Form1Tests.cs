@@ -82,13 +82,18 @@ namespace KernelIMAPBackupAndRestore.Tests
         {
             string log = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("IMAP_TOOL_LOG", log);
-            Button("btnBackup").PerformClick();
-            Button("btnRestore").PerformClick();
-            for (int i = 0; i < 300 && File.ReadAllLines(log).Length < 2; i++)
+            Func<int, string[]> logAfter = count =>
             {
-                Thread.Sleep(100);
-            }
-            Assert.Equal(new[] { "KernelIMAPBackup.exe", "KernelIMAPRestore.exe" }, File.ReadAllLines(log).OrderBy(line => line));
+                for (int i = 0; i < 300 && File.ReadAllLines(log).Length < count; i++)
+                {
+                    Thread.Sleep(100);
+                }
+                return File.ReadAllLines(log);
+            };
+            Button("btnBackup").PerformClick();
+            Assert.Equal(new[] { "KernelIMAPBackup.exe" }, logAfter(1));
+            Button("btnRestore").PerformClick();
+            Assert.Equal(new[] { "KernelIMAPBackup.exe", "KernelIMAPRestore.exe" }, logAfter(2));
         }
 
         [Fact]
