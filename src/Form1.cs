@@ -54,6 +54,7 @@ namespace KernelIMAPBackupAndRestore
             FrmAbout frmAbout = new FrmAbout();
             // The dialog is modal, so the launcher is blocked until the about box closes.
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
 
         private void btnContactSuport_Click(object sender, EventArgs e)

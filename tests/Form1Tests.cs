@@ -38,9 +38,9 @@ namespace KernelIMAPBackupAndRestore.Tests
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        // Clicks, once it opens, the modal dialog's button with this text; the returned function tells
-        // which dialog that was.
-        private static Func<Form> Answer(string buttonText)
+        // Clicks, once it opens, the modal dialog's button with this text, after handing the dialog to
+        // onOpen when given; the returned function tells which dialog that was.
+        private static Func<Form> Answer(string buttonText, Action<Form> onOpen = null)
         {
             Form answered = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -53,6 +53,7 @@ namespace KernelIMAPBackupAndRestore.Tests
                     {
                         timer.Dispose();
                         answered = open;
+                        onOpen?.Invoke(open);
                         button.PerformClick();
                         return;
                     }
@@ -115,10 +116,11 @@ namespace KernelIMAPBackupAndRestore.Tests
         [Fact]
         public void About_OpensTheAboutBoxModallyAndOkClosesIt()
         {
-            Func<Form> about = Answer("OK");
+            string product = null;
+            Func<Form> about = Answer("OK", open => product = open.Controls["lblProduct"].Text);
             Button("btnAbout").PerformClick();
             Assert.IsType<FrmAbout>(about());
-            Assert.Equal("Kernel IMAP Backup and Restore\r\n\r\nVersion " + Application.ProductVersion, about().Controls["lblProduct"].Text);
+            Assert.Equal("Kernel IMAP Backup and Restore\r\n\r\nVersion " + Application.ProductVersion, product);
             Assert.DoesNotContain(about(), Application.OpenForms.Cast<Form>());
         }
 
