@@ -211,8 +211,7 @@ namespace KernelIMAPBackupAndRestore
                 // Paths are built from the executable's folder, not the working directory, so a
                 // shortcut with another start folder still finds the tools. With the launcher in
                 // C:\Tools, backup resolves to C:\Tools\KernelIMAPBackup\KernelIMAPBackup.exe.
-                string startupPath = Path.GetDirectoryName(Application.ExecutablePath);
-                m_currentPath = startupPath;
+                m_currentPath = Path.GetDirectoryName(Application.ExecutablePath);
                 m_pathForIMAPBackup = Path.Combine(m_currentPath, @"KernelIMAPBackup\KernelIMAPBackup.exe");
                 m_pathForIMAPRestore = Path.Combine(m_currentPath, @"KernelIMAPRestore\KernelIMAPRestore.exe");
             }
