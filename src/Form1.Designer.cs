@@ -73,7 +73,7 @@ namespace KernelIMAPBackupAndRestore
             label2.Name = "label2";
             label2.Size = new System.Drawing.Size(1024, 112);
             label2.TabIndex = 29;
-            label2.Text = "A quick and secure way to Backup and Restore multiple IMAP MailBoxes / OST / PST." + "\r\n" + "\r\n" + "";
+            label2.Text = "A quick and secure way to Backup and Restore multiple IMAP MailBoxes / OST / PST.\r\n\r\n";
             label2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // toolTip1
